@@ -1,0 +1,15 @@
+using System;
+
+namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.EmployeeSuite
+{
+   /// <summary>
+   /// Activity log entry with the user who performed the action.
+   /// </summary>
+   public class Activity
+    {
+        public string ActivityType { get; set; }
+        public string Detail { get; set; }
+        public DateTime ActivityTime { get; set; }
+        public UserInfo User { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.EmployeeSuite
+{
+    /// <summary>
+    /// Document with a record of who attached it.
+    /// </summary>
+    public class Attachment : Document
+    {
+        public UserInfo AttachedBy { get; set; }
+    }
+}

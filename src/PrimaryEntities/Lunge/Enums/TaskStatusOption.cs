@@ -1,0 +1,10 @@
+namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.Lunge.Enums
+{
+    public enum TaskStatusOption
+    {
+        ToDo,
+        InProgress,
+        InReview,
+        Done
+    }
+}

@@ -1,0 +1,27 @@
+using MongoDB.Bson.Serialization.Attributes;
+using Dalsalix.Zalvalor.GraphQL.Entity;
+
+namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.Nordero
+{
+    /// <summary>
+    /// Lookup entry for an Office release channel. IsActive marks whether it is active.
+    /// </summary>
+    [BsonIgnoreExtraElements]
+    public class NorderoOfficeReleaseChannel : EntityBase
+    {
+        /// <summary>
+        /// The name of the Release Channel
+        /// </summary>
+        public string Name { get; set; }
+
+        /// <summary>
+        /// The mirror name of Nordero Release Channel setting
+        /// </summary>
+        public string MirrorName { get; set; }
+
+        /// <summary>
+        /// The flag will indicate if the object is active or not
+        /// </summary>
+        public bool IsActive { get; set; }
+    }
+}

@@ -1,0 +1,18 @@
+using MongoDB.Bson.Serialization.Attributes;
+using Dalsalix.Zalvalor.GraphQL.Entity;
+using System;
+using System.ComponentModel.DataAnnotations;
+
+namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.SAA
+{
+	/// <summary>
+	/// One link per country, keyed by a Guid CountryCode.
+	/// </summary>
+	[BsonIgnoreExtraElements]
+	public class EbrmUrl : EntityBase
+    {
+        public Guid CountryCode { get; set; }
+        public string CountryName { get; set; }
+        public string Url { get; set; }
+    }
+}

@@ -1,0 +1,538 @@
+using MongoDB.Bson.Serialization.Attributes;
+using Dalsalix.Zalvalor.GraphQL.Entity;
+using System;
+
+namespace Dalsalix.Zalvalor.Entities.Workflow
+{
+    [BsonIgnoreExtraElements]
+    public partial class SgVULApplicationProcessVOne : EntityBase, IWorkflowEntity
+    {
+        /// <summary>
+        /// Class-level note: a partial class persisted through the MongoDB BSON serializer.
+        /// Property names double as stored element names unless other parts of the partial class
+        /// map them differently. Renaming any property here therefore stops existing documents from
+        /// filling it: the old element is silently dropped on read because of
+        /// BsonIgnoreExtraElements. BsonIgnoreExtraElements also means documents holding elements
+        /// with no matching property load without error, so removing a property is read-compatible
+        /// but its stored data is then ignored. This flag is a non-nullable bool, so a document
+        /// without it deserializes as false.
+        /// </summary>
+        public bool Completed { get; set; }
+        public string ApplicationNumber { get; set; }
+        public string ContractType { get; set; }
+        /// <summary>
+        /// This member belongs to the second controlling person's data despite its position at the
+        /// top of the class. Position has no effect on BSON element order for lookup, since
+        /// elements are matched by name.
+        /// </summary>
+        public string SecondControllingPersonFamilyName { get; set; }
+        public string FirstLifeInsuredFamilyName { get; set; }
+        public string FirstLifeInsuredGivenName { get; set; }
+        public string FirstLifeInsuredAliases { get; set; }
+
+        public string FirstLifeInsuredGender { get; set; }
+        public string FirstLifeInsuredAddress { get; set; }
+        public string FirstLifeInsuredStreetNameAndNumber { get; set; }
+        public string FirstLifeInsuredPostcodeAndTownOrCity { get; set; }
+        public string FirstLifeInsuredCountryOfResidence { get; set; }
+        public string FirstLifeInsuredTelephoneNumber { get; set; }
+        public string FirstLifeInsuredMobileNumber { get; set; }
+        public string FirstLifeInsuredEmailAddress { get; set; }
+        public string FirstLifeInsuredCorrespondenceAddress { get; set; }
+        public string FirstLifeInsuredCorsAdrsStreetNameAndNumber { get; set; }
+        public string FirstLifeInsuredCorsAdrsPostcodeAndTownOrCity { get; set; }
+        public string FirstLifeInsuredCorsAdrsCountry { get; set; }
+        public string FirstLifeInsuredNationality { get; set; }
+        /// <summary>
+        /// Every DateTime in this class is non-nullable. A document that lacks the element, or a
+        /// new instance never assigned, holds DateTime.MinValue rather than null. Callers cannot
+        /// tell an absent date from a real one except by comparing with that value. The default
+        /// BSON DateTime serializer stores values as UTC and reads them back with Kind set to Utc,
+        /// so a local birth date near midnight can come back shifted to the neighbouring day if it
+        /// was saved with Kind Local.
+        /// </summary>
+        public DateTime FirstLifeInsuredBirthDay { get; set; }
+        public string FirstLifeInsuredBirthPlace { get; set; }
+        public string FirstLifeInsuredUniqueID { get; set; }
+        public string FirstLifeInsuredUniqueIDOther { get; set; }
+        public string FirstLifeInsuredUniqueIDNumber { get; set; }
+        public string FirstLifeInsuredStatus { get; set; }
+        /// <summary>
+        /// The Add* members that gate each optional second, third and fourth person are strings,
+        /// not bools. This class does not constrain their values. The fields of a person that was
+        /// not added may still hold data, so readers should check the gate rather than the presence
+        /// of names.
+        /// </summary>
+        public string AddSecondLifeInsured { get; set; }
+        public string SecondLifeInsuredFamilyName { get; set; }
+        public string SecondLifeInsuredGivenName { get; set; }
+        public string SecondLifeInsuredAliases { get; set; }
+        public string SecondLifeInsuredGender { get; set; }
+        public string SecondLifeInsuredAddress { get; set; }
+        public string SecondLifeInsuredStreetNameAndNumber { get; set; }
+        public string SecondLifeInsuredPostcodeAndTownOrCity { get; set; }
+        public string SecondLifeInsuredCountryOfResidence { get; set; }
+        public string SecondLifeInsuredTelephoneNumber { get; set; }
+        public string SecondLifeInsuredMobileNumber { get; set; }
+        public string SecondLifeInsuredEmailAddress { get; set; }
+        public string SecondLifeInsuredCorrespondenceAddress { get; set; }
+        public string SecondLifeInsuredCorsAdrsStreetNameAndNumber { get; set; }
+        public string SecondLifeInsuredCorsAdrsPostcodeAndTownOrCity { get; set; }
+        public string SecondLifeInsuredCorsAdrsCountry { get; set; }
+        public string SecondLifeInsuredNationality { get; set; }
+        /// <summary>
+        /// Zero-valued like the first insured's birth day. An unused second insured still carries
+        /// DateTime.MinValue here, not an empty value.
+        /// </summary>
+        public DateTime SecondLifeInsuredBirthDay { get; set; }
+        public string SecondLifeInsuredBirthPlace { get; set; }
+        public string SecondLifeInsuredUniqueID { get; set; }
+        public string SecondLifeInsuredUniqueIDOther { get; set; }
+        public string SecondLifeInsuredUniqueIDNumber { get; set; }
+        public string SecondLifeInsuredStatus { get; set; }
+        public string AddThirdLifeInsured { get; set; }
+        public string ThirdLifeInsuredFamilyName { get; set; }
+        public string ThirdLifeInsuredGivenName { get; set; }
+        public string ThirdLifeInsuredAliases { get; set; }
+        public string ThirdLifeInsuredGender { get; set; }
+        public string ThirdLifeInsuredAddress { get; set; }
+        public string ThirdLifeInsuredStreetNameAndNumber { get; set; }
+        public string ThirdLifeInsuredPostcodeAndTownOrCity { get; set; }
+        public string ThirdLifeInsuredCountryOfResidence { get; set; }
+        public string ThirdLifeInsuredTelephoneNumber { get; set; }
+        public string ThirdLifeInsuredMobileNumber { get; set; }
+        public string ThirdLifeInsuredEmailAddress { get; set; }
+        public string ThirdLifeInsuredCorrespondenceAddress { get; set; }
+        public string ThirdLifeInsuredCorsAdrsStreetNameAndNumber { get; set; }
+        public string ThirdLifeInsuredCorsAdrsPostcodeAndTownOrCity { get; set; }
+        public string ThirdLifeInsuredCorsAdrsCountry { get; set; }
+        public string ThirdLifeInsuredNationality { get; set; }
+        public DateTime ThirdLifeInsuredBirthDay { get; set; }
+        public string ThirdLifeInsuredBirthPlace { get; set; }
+        public string ThirdLifeInsuredUniqueID { get; set; }
+        public string ThirdLifeInsuredUniqueIDOther { get; set; }
+        public string ThirdLifeInsuredUniqueIDNumber { get; set; }
+        public string ThirdLifeInsuredStatus { get; set; }
+        public string AddFourthLifeInsured { get; set; }
+        public string FourthLifeInsuredFamilyName { get; set; }
+        public string FourthLifeInsuredGivenName { get; set; }
+        public string FourthLifeInsuredAliases { get; set; }
+        public string FourthLifeInsuredGender { get; set; }
+        public string FourthLifeInsuredAddress { get; set; }
+        public string FourthLifeInsuredStreetNameAndNumber { get; set; }
+        public string FourthLifeInsuredPostcodeAndTownOrCity { get; set; }
+        public string FourthLifeInsuredCountryOfResidence { get; set; }
+        public string FourthLifeInsuredTelephoneNumber { get; set; }
+        public string FourthLifeInsuredMobileNumber { get; set; }
+        public string FourthLifeInsuredEmailAddress { get; set; }
+        public string FourthLifeInsuredCorrespondenceAddress { get; set; }
+        public string FourthLifeInsuredCorsAdrsStreetNameAndNumber { get; set; }
+        public string FourthLifeInsuredCorsAdrsPostcodeAndTownOrCity { get; set; }
+        public string FourthLifeInsuredCorsAdrsCountry { get; set; }
+        public string FourthLifeInsuredNationality { get; set; }
+        public DateTime FourthLifeInsuredBirthDay { get; set; }
+        public string FourthLifeInsuredBirthPlace { get; set; }
+        public string FourthLifeInsuredUniqueID { get; set; }
+        public string FourthLifeInsuredUniqueIDOther { get; set; }
+        public string FourthLifeInsuredUniqueIDNumber { get; set; }
+        public string FourthLifeInsuredStatus { get; set; }
+        /// <summary>
+        /// The policyholder block mixes natural-person fields (given name, gender, aliases) with
+        /// fields for an entity, as the names ending in OrFullName and OrIncorporation show. The
+        /// single DateTime below therefore holds either a birth date or an incorporation date, and
+        /// nothing here records which.
+        /// </summary>
+        public string AddPolicyholder { get; set; }
+        public string PolicyholderLegalForm { get; set; }
+        public string PolicyholderFamilyNameOrFullName { get; set; }
+        public string PolicyholderGivenName { get; set; }
+        public string PolicyholderAliases { get; set; }
+        public string PolicyholderGender { get; set; }
+        public string PolicyholderRelationshipToTheLifeInsured { get; set; }
+        public string PolicyholderAddress { get; set; }
+        public string PolicyholderStreetNameAndNumber { get; set; }
+        public string PolicyholderPostcodeAndTownOrCity { get; set; }
+        public string PolicyholderCountryOfResidence { get; set; }
+        public string PolicyholderTelephoneNumber { get; set; }
+        public string PolicyholderMobileNumber { get; set; }
+        public string PolicyholderEmailAddress { get; set; }
+        public string PolicyholderNationality { get; set; }
+        public DateTime PolicyholderDateOfBirthOrIncorporation { get; set; }
+        public string PolicyholderPlaceOfBirthOrIncorporation { get; set; }
+        public string PolicyholderOccupation { get; set; }
+        public string PolicyholderIndustry { get; set; }
+        public string PolicyholderUniqueID { get; set; }
+
+        /// <summary>
+        /// These numbered policyholder identifier properties sit beside the single policyholder
+        /// block. The element names are taken verbatim from the property names, including the
+        /// spelling used for the third set, so queries and projections against the collection must
+        /// use exactly these names.
+        /// </summary>
+        public string SecondPolicyholderUniqueID { get; set; }
+
+        public string ThirtdPolicyholderUniqueID { get; set; }
+
+        public string FourthPolicyholderUniqueID { get; set; }
+
+        public string PolicyholderUniqueIDOther { get; set; }
+        public string SecondPolicyholderUniqueIDOther { get; set; }
+        public string ThirtdPolicyholderUniqueIDOther { get; set; }
+        public string FourthPolicyholderUniqueIDOther { get; set; }
+        public string PolicyholderUniqueIDNumber { get; set; }
+
+        /// <summary>
+        /// The identity, passport and other number variants are stored side by side. This class
+        /// does not enforce that only one of them is filled for a given policyholder.
+        /// </summary>
+        public string PolicyholderUniqueIDNumberIdentity { get; set; }
+        public string PolicyholderUniqueIDNumberPassport { get; set; }
+
+        public string PolicyholderUniqueIDNumberOther { get; set; }
+        public string SecondPolicyholderUniqueIDNumberOther { get; set; }
+        public string ThirtdPolicyholderUniqueIDNumberOther { get; set; }
+        public string FourthPolicyholderUniqueIDNumberOther { get; set; }
+
+        public string SecondPolicyholderUniqueIDNumberIdentity { get; set; }
+        public string SecondPolicyholderUniqueIDNumberPassport { get; set; }
+        public string ThirdPolicyholderUniqueIDNumberIdentity { get; set; }
+        public string ThirdPolicyholderUniqueIDNumberPassport { get; set; }
+        public string FourthPolicyholderUniqueIDNumberIdentity { get; set; }
+        public string FourthPolicyholderUniqueIDNumberPassport { get; set; }
+        /// <summary>
+        /// Tax residence is held as four fixed slots, each a country, a TIN and a reason. The count
+        /// in the NumberOfTIN member is a string and is not tied to how many slots are filled, so
+        /// consumers must decide which slots are meaningful.
+        /// </summary>
+        public string PolicyholderTaxResidenceCountryOne { get; set; }
+        public string PolicyholderTINOne { get; set; }
+        public string PolicyholderTINReasonOne { get; set; }
+        public string PolicyholderTINConfirmation { get; set; }
+        public string PolicyholderNumberOfTIN { get; set; }
+        public string PolicyholderTaxResidenceCountryTwo { get; set; }
+        public string PolicyholderTINTwo { get; set; }
+        public string PolicyholderTINReasonTwo { get; set; }
+        public string PolicyholderTaxResidenceCountryThree { get; set; }
+        public string PolicyholderTINThree { get; set; }
+        public string PolicyholderTINReasonThree { get; set; }
+        public string PolicyholderTaxResidenceCountryFour { get; set; }
+        public string PolicyholderTINFour { get; set; }
+        public string PolicyholderTINReasonFour { get; set; }
+        public string PolicyholderIsTrustee { get; set; }
+        public string PolicyholderTrustName { get; set; }
+        /// <summary>
+        /// Defaults to DateTime.MinValue when the policyholder is not a trustee or the element is
+        /// absent.
+        /// </summary>
+        public DateTime PolicyholderTrustFormationDate { get; set; }
+        public string PolicyholderTrustGoverningLaw { get; set; }
+        public string PolicyholderStatusRelationToTheContract { get; set; }
+        public string FirstContactPerson { get; set; }
+        public string FirstCPOtherFamilyName { get; set; }
+        public string FirstCPOtherGivenName { get; set; }
+        public string FirstCPOtherAliases { get; set; }
+        public string FirstCPOtherGender { get; set; }
+        public string FirstCPOtherAddress { get; set; }
+        public string FirstCPOtherStreetNameAndNumber { get; set; }
+        public string FirstCPOtherPostcodeAndTownOrCity { get; set; }
+        public string FirstCPOtherCountryOfResidence { get; set; }
+        public string FirstCPOtherTelephoneNumber { get; set; }
+        public string FirstCPOtherMobileNumber { get; set; }
+        public string FirstCPOtherEmailAddress { get; set; }
+        public string FirstCPOtherNationality { get; set; }
+        public DateTime FirstCPOtherDateOfBirth { get; set; }
+        public string FirstCPOtherUniqueID { get; set; }
+        public string FirstCPOtherUniqueIDOther { get; set; }
+        public string FirstCPOtherUniqueIDNumber { get; set; }
+        public string FirstCPOtherRelationshipToThePolicyholder { get; set; }
+        public string AddAnotherContactPerson { get; set; }
+        public string SecondContactPerson { get; set; }
+        public string SecondCPOtherFamilyName { get; set; }
+        public string SecondCPOtherGivenName { get; set; }
+        public string SecondCPOtherAliases { get; set; }
+        public string SecondCPOtherGender { get; set; }
+        public string SecondCPOtherAddress { get; set; }
+        public string SecondCPOtherStreetNameAndNumber { get; set; }
+        public string SecondCPOtherPostcodeAndTownOrCity { get; set; }
+        public string SecondCPOtherCountryOfResidence { get; set; }
+        public string SecondCPOtherTelephoneNumber { get; set; }
+        public string SecondCPOtherMobileNumber { get; set; }
+        public string SecondCPOtherEmailAddress { get; set; }
+        public string SecondCPOtherNationality { get; set; }
+        public DateTime SecondCPOtherDateOfBirth { get; set; }
+        public string SecondCPOtherUniqueID { get; set; }
+        public string SecondCPOtherUniqueIDOther { get; set; }
+        public string SecondCPOtherUniqueIDNumber { get; set; }
+        public string SecondCPOtherRelationshipToThePolicyholder { get; set; }
+        /// <summary>
+        /// Non-nullable bool: a missing element reads as false, not as unknown.
+        /// </summary>
+        public bool IsFATCAProvisionOfIRS { get; set; }
+        public string FATCAFinancialInstitution { get; set; }
+        public string FATCAFinancialInstitutionGIIN { get; set; }
+        public string FATCANonFinancialEntity { get; set; }
+        public string FATCANonFinancialEntityGIIN { get; set; }
+        public string CRSFinancialInstitution { get; set; }
+        public string CRSNonFinancialEntity { get; set; }
+        /// <summary>
+        /// Controlling persons keep the postcode and town in separate fields, unlike the insured
+        /// persons, who use a combined PostcodeAndTownOrCity field. Mapping code that copies
+        /// addresses between the two shapes must split or join them.
+        /// </summary>
+        public string FirstControllingPersonFirstName { get; set; }
+        public string FirstControllingPersonSurname { get; set; }
+        public DateTime FirstControllingPersonDateOfBirth { get; set; }
+        public string FirstControllingPersonPlaceOfBirth { get; set; }
+        public string FirstControllingPersonAddress { get; set; }
+        public string FirstControllingPersonTownOrCity { get; set; }
+        public string FirstControllingPersonPostcode { get; set; }
+        public string FirstControllingPersonCountry { get; set; }
+        public string FirstControllingPersonLegalPerson { get; set; }
+        public string FirstControllingPersonLegalArrangementTrust { get; set; }
+        public string FirstControllingPersonLegalArrangementOther { get; set; }
+        public string AddSecondControllingPerson { get; set; }
+        public string SecondControllingPersonFirstName { get; set; }
+        public string SecondControllingPersonSurname { get; set; }
+        public DateTime SecondControllingPersonDateOfBirth { get; set; }
+        public string SecondControllingPersonPlaceOfBirth { get; set; }
+        public string SecondControllingPersonAddress { get; set; }
+        public string SecondControllingPersonTownOrCity { get; set; }
+        public string SecondControllingPersonPostcode { get; set; }
+        public string SecondControllingPersonCountry { get; set; }
+        public string SecondControllingPersonLegalPerson { get; set; }
+        public string SecondControllingPersonLegalArrangementTrust { get; set; }
+        public string SecondControllingPersonLegalArrangementOther { get; set; }
+        public string AddThirdControllingPerson { get; set; }
+        public string ThirdControllingPersonFirstName { get; set; }
+        public string ThirdControllingPersonSurname { get; set; }
+        /// <summary>
+        /// Same MinValue default applies when the third controlling person is not added.
+        /// </summary>
+        public DateTime ThirdControllingPersonDateOfBirth { get; set; }
+
+        public string ThirdControllingPersonPlaceOfBirth { get; set; }
+
+        public string ThirdControllingPersonAddress { get; set; }
+        public string ThirdControllingPersonTownOrCity { get; set; }
+        public string ThirdControllingPersonPostcode { get; set; }
+        public string ThirdControllingPersonCountry { get; set; }
+        public string ThirdControllingPersonLegalPerson { get; set; }
+        public string ThirdControllingPersonLegalArrangementTrust { get; set; }
+        public string ThirdControllingPersonLegalArrangementOther { get; set; }
+        public string AddFourthControllingPerson { get; set; }
+        public string FourthControllingPersonFirstName { get; set; }
+        public string FourthControllingPersonSurname { get; set; }
+        public DateTime FourthControllingPersonDateOfBirth { get; set; }
+        public string FourthControllingPersonPlaceOfBirth { get; set; }
+        public string FourthControllingPersonAddress { get; set; }
+        public string FourthControllingPersonTownOrCity { get; set; }
+        public string FourthControllingPersonPostcode { get; set; }
+        public string FourthControllingPersonCountry { get; set; }
+        public string FourthControllingPersonLegalPerson { get; set; }
+        public string FourthControllingPersonLegalArrangementTrust { get; set; }
+        public string FourthControllingPersonLegalArrangementOther { get; set; }
+        /// <summary>
+        /// Holds the authorised recipient block, with a single contact name rather than separate
+        /// family and given names.
+        /// </summary>
+        public string AuthorisedRecipient { get; set; }
+        public string AuthorisedRecipientFullName { get; set; }
+        public string AuthorisedRecipientContactName { get; set; }
+
+        public string AuthorisedRecipientStreetNameAndNumber { get; set; }
+        public string AuthorisedRecipientPostcodeAndTownOrCity { get; set; }
+        public string AuthorisedRecipientCountry { get; set; }
+        public string AuthorisedRecipientTelephoneNumber { get; set; }
+        public string AuthorisedRecipientMobileNumber { get; set; }
+        public string AuthorisedRecipientEmailAddress { get; set; }
+        public string AuthorisedRecipientDeliveryOption { get; set; }
+        /// <summary>
+        /// The first beneficial owner has no Add* gate, unlike the second through fourth, so its
+        /// fields are expected to be present whenever beneficial owners are recorded at all.
+        /// </summary>
+        public string FirstBeneficialOwner { get; set; }
+        public string FirstBeneficialOwnerBeneficialOwner { get; set; }
+
+
+
+        public string FirstBeneficialOwnerGivenName { get; set; }
+
+        public string FirstBeneficialOwnerAliases { get; set; }
+
+
+        public string FirstBeneficialOwnerGender { get; set; }
+
+        public string FirstBeneficialOwnerAddress { get; set; }
+
+        public string FirstBeneficialOwnerStreetNameAndNumber { get; set; }
+
+
+        public string FirstBeneficialOwnerPostcodeAndTownOrCity { get; set; }
+
+
+
+        public string FirstBeneficialOwnerCountry { get; set; }
+
+        public string FirstBeneficialOwnerNationality { get; set; }
+
+        public DateTime FirstBeneficialOwnerDateOfBirth { get; set; }
+
+        public string FirstBeneficialOwnerPlaceOfBirth { get; set; }
+
+        public string FirstBeneficialOwnerUniqueID { get; set; }
+        public string FirstBeneficialOwnerUniqueIDOther { get; set; }
+        public string FirstBeneficialOwnerUniqueIDNumber { get; set; }
+        public string FirstBeneficialOwnerTaxResidenceCountryOne { get; set; }
+        public string FirstBeneficialOwnerTINOne { get; set; }
+        public string FirstBeneficialOwnerTINReasonOne { get; set; }
+        /// <summary>
+        /// Stored as a string for the first beneficial owner. The matching member for the second to
+        /// fourth owners is a bool, so the same field name carries different BSON types per owner.
+        /// A document where one of the bool members holds a string element fails to deserialize
+        /// rather than being skipped.
+        /// </summary>
+        public string FirstBeneficialOwnerTINConfirmation { get; set; }
+        public string FirstBeneficialOwnerNumberOfTIN { get; set; }
+        public string FirstBeneficialOwnerTaxResidenceCountryTwo { get; set; }
+        public string FirstBeneficialOwnerTINTwo { get; set; }
+        public string FirstBeneficialOwnerTINReasonTwo { get; set; }
+        public string FirstBeneficialOwnerTaxResidenceCountryThree { get; set; }
+        public string FirstBeneficialOwnerTINThree { get; set; }
+        public string FirstBeneficialOwnerTINReasonThree { get; set; }
+        public string FirstBeneficialOwnerTaxResidenceCountryFour { get; set; }
+        public string FirstBeneficialOwnerTINFour { get; set; }
+        public string FirstBeneficialOwnerTINReasonFour { get; set; }
+        public string FirstBeneficialOwnerRelationshipToThePolicyholder { get; set; }
+        public string AddSecondBeneficialOwner { get; set; }
+        public string SecondBeneficialOwner { get; set; }
+        public string SecondBeneficialOwnerBeneficialOwner { get; set; }
+        public string SecondBeneficialOwnerGivenName { get; set; }
+        public string SecondBeneficialOwnerAliases { get; set; }
+        public string SecondBeneficialOwnerGender { get; set; }
+        public string SecondBeneficialOwnerAddress { get; set; }
+        public string SecondBeneficialOwnerStreetNameAndNumber { get; set; }
+        public string SecondBeneficialOwnerPostcodeAndTownOrCity { get; set; }
+        public string SecondBeneficialOwnerCountry { get; set; }
+        public string SecondBeneficialOwnerNationality { get; set; }
+        public DateTime SecondBeneficialOwnerDateOfBirth { get; set; }
+        public string SecondBeneficialOwnerPlaceOfBirth { get; set; }
+        public string SecondBeneficialOwnerUniqueID { get; set; }
+        public string SecondBeneficialOwnerUniqueIDOther { get; set; }
+        public string SecondBeneficialOwnerUniqueIDNumber { get; set; }
+        public string SecondBeneficialOwnerTaxResidenceCountryOne { get; set; }
+        public string SecondBeneficialOwnerTINOne { get; set; }
+        public string SecondBeneficialOwnerTINReasonOne { get; set; }
+        /// <summary>
+        /// A bool, so a missing element reads as false. If a string value was ever written under
+        /// this element name, reading the document throws instead of ignoring the field.
+        /// </summary>
+        public bool SecondBeneficialOwnerTINConfirmation { get; set; }
+        public string SecondBeneficialOwnerNumberOfTIN { get; set; }
+        public string SecondBeneficialOwnerTaxResidenceCountryTwo { get; set; }
+        public string SecondBeneficialOwnerTINTwo { get; set; }
+        public string SecondBeneficialOwnerTINReasonTwo { get; set; }
+        public string SecondBeneficialOwnerTaxResidenceCountryThree { get; set; }
+        public string SecondBeneficialOwnerTINThree { get; set; }
+        public string SecondBeneficialOwnerTINReasonThree { get; set; }
+        public string SecondBeneficialOwnerTaxResidenceCountryFour { get; set; }
+        public string SecondBeneficialOwnerTINFour { get; set; }
+        public string SecondBeneficialOwnerTINReasonFour { get; set; }
+        public string SecondBeneficialOwnerRelationshipToThePolicyholder { get; set; }
+        public string AddThirdBeneficialOwner { get; set; }
+        public string ThirdBeneficialOwner { get; set; }
+        public string ThirdBeneficialOwnerBeneficialOwner { get; set; }
+        public string ThirdBeneficialOwnerGivenName { get; set; }
+        public string ThirdBeneficialOwnerAliases { get; set; }
+        public string ThirdBeneficialOwnerGender { get; set; }
+        public string ThirdBeneficialOwnerAddress { get; set; }
+        public string ThirdBeneficialOwnerStreetNameAndNumber { get; set; }
+        public string ThirdBeneficialOwnerPostcodeAndTownOrCity { get; set; }
+        public string ThirdBeneficialOwnerCountry { get; set; }
+        public string ThirdBeneficialOwnerNationality { get; set; }
+        public DateTime ThirdBeneficialOwnerDateOfBirth { get; set; }
+        public string ThirdBeneficialOwnerPlaceOfBirth { get; set; }
+        public string ThirdBeneficialOwnerUniqueID { get; set; }
+        public string ThirdBeneficialOwnerUniqueIDOther { get; set; }
+        public string ThirdBeneficialOwnerUniqueIDNumber { get; set; }
+        public string ThirdBeneficialOwnerTaxResidenceCountryOne { get; set; }
+        public string ThirdBeneficialOwnerTINOne { get; set; }
+        public string ThirdBeneficialOwnerTINReasonOne { get; set; }
+        public bool ThirdBeneficialOwnerTINConfirmation { get; set; }
+        public string ThirdBeneficialOwnerNumberOfTIN { get; set; }
+        public string ThirdBeneficialOwnerTaxResidenceCountryTwo { get; set; }
+        public string ThirdBeneficialOwnerTINTwo { get; set; }
+        public string ThirdBeneficialOwnerTINReasonTwo { get; set; }
+        public string ThirdBeneficialOwnerTaxResidenceCountryThree { get; set; }
+        public string ThirdBeneficialOwnerTINThree { get; set; }
+        public string ThirdBeneficialOwnerTINReasonThree { get; set; }
+        public string ThirdBeneficialOwnerTaxResidenceCountryFour { get; set; }
+        public string ThirdBeneficialOwnerTINFour { get; set; }
+        public string ThirdBeneficialOwnerTINReasonFour { get; set; }
+        public string ThirdBeneficialOwnerRelationshipToThePolicyholder { get; set; }
+        public string AddFourthBeneficialOwner { get; set; }
+        public string FourthBeneficialOwner { get; set; }
+        public string FourthBeneficialOwnerBeneficialOwner { get; set; }
+        public string FourthBeneficialOwnerGivenName { get; set; }
+        public string FourthBeneficialOwnerAliases { get; set; }
+        public string FourthBeneficialOwnerGender { get; set; }
+        public string FourthBeneficialOwnerAddress { get; set; }
+        public string FourthBeneficialOwnerStreetNameAndNumber { get; set; }
+        public string FourthBeneficialOwnerPostcodeAndTownOrCity { get; set; }
+        public string FourthBeneficialOwnerCountry { get; set; }
+        public string FourthBeneficialOwnerNationality { get; set; }
+        public DateTime FourthBeneficialOwnerDateOfBirth { get; set; }
+        public string FourthBeneficialOwnerPlaceOfBirth { get; set; }
+        public string FourthBeneficialOwnerUniqueID { get; set; }
+        public string FourthBeneficialOwnerUniqueIDOther { get; set; }
+        public string FourthBeneficialOwnerUniqueIDNumber { get; set; }
+        public string FourthBeneficialOwnerTaxResidenceCountryOne { get; set; }
+        public string FourthBeneficialOwnerTINOne { get; set; }
+        public string FourthBeneficialOwnerTINReasonOne { get; set; }
+        public bool FourthBeneficialOwnerTINConfirmation { get; set; }
+        public string FourthBeneficialOwnerNumberOfTIN { get; set; }
+        public string FourthBeneficialOwnerTaxResidenceCountryTwo { get; set; }
+        public string FourthBeneficialOwnerTINTwo { get; set; }
+        public string FourthBeneficialOwnerTINReasonTwo { get; set; }
+        public string FourthBeneficialOwnerTaxResidenceCountryThree { get; set; }
+        public string FourthBeneficialOwnerTINThree { get; set; }
+        public string FourthBeneficialOwnerTINReasonThree { get; set; }
+        public string FourthBeneficialOwnerTaxResidenceCountryFour { get; set; }
+        public string FourthBeneficialOwnerTINFour { get; set; }
+        public string FourthBeneficialOwnerTINReasonFour { get; set; }
+        public string FourthBeneficialOwnerRelationshipToThePolicyholder { get; set; }
+        /// <summary>
+        /// Only three revocable nominees are modelled. The string gate here and the Add* members
+        /// below work the same way as the other optional groups.
+        /// </summary>
+        public string RevocableNominationOfBeneficiaries { get; set; }
+        public string FirstRevocableNomineeName { get; set; }
+        public string FirstRevocableNomineeIDNumber { get; set; }
+        public string FirstRevocableNomineeUniqueEntityOrRegistrationNumber { get; set; }
+        public string FirstRevocableNomineeAddress { get; set; }
+        /// <summary>
+        /// Reads as DateTime.MinValue when absent, which is also the value for nominees that are
+        /// entities, since such nominees have a registration number rather than a birth date.
+        /// </summary>
+        public DateTime FirstRevocableNomineeDateOfBirth { get; set; }
+        /// <summary>
+        /// Each share is a string, so the class does not check that shares are numeric or that they
+        /// add up to a whole. For example, values of 50 and 50 on two nominees and a blank third
+        /// are all stored as given.
+        /// </summary>
+        public string FirstRevocableNomineeShare { get; set; }
+        public string AddSecondRevocableNominee { get; set; }
+        public string SecondRevocableNomineeName { get; set; }
+        public string SecondRevocableNomineeIDNumber { get; set; }
+        public string SecondRevocableNomineeUniqueEntityOrRegistrationNumber { get; set; }
+        public string SecondRevocableNomineeAddress { get; set; }
+        public DateTime SecondRevocableNomineeDateOfBirth { get; set; }
+        public string SecondRevocableNomineeShare { get; set; }
+        public string AddThirdRevocableNominee { get; set; }
+        public string ThirdRevocableNomineeName { get; set; }
+        public string ThirdRevocableNomineeIDNumber { get; set; }
+        public string ThirdRevocableNomineeUniqueEntityOrRegistrationNumber { get; set; }
+        public string ThirdRevocableNomineeAddress { get; set; }
+        public DateTime ThirdRevocableNomineeDateOfBirth { get; set; }
+        public string ThirdRevocableNomineeShare { get; set; }
+    }
+}
