@@ -1,5 +1,4 @@
 using MongoDB.Bson.Serialization.Attributes;
-using Dalsalix.Zalvalor.GraphQL.Entity.Helpers;
 using System.ComponentModel.DataAnnotations;
 using Dalsalix.Zalvalor.GraphQL.Entity;
 

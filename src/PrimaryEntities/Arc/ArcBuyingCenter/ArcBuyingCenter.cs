@@ -1,4 +1,5 @@
 using Dalsalix.Zalvalor.Entities.BaseEntity;
+using Dalsalix.Zalvalor.BaseEntity;
 
 namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.Arc.ArcBuyingCenter
 {
