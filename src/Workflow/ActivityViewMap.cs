@@ -1,7 +1,6 @@
 using Dalsalix.Zalvalor.GraphQL.Entity;
 using System.ComponentModel.DataAnnotations;
 using MongoDB.Bson.Serialization.Attributes;
-using Dalsalix.Zalvalor.Entities.PrimaryEntities.SmartCity.Common;
 
 namespace Dalsalix.Zalvalor.Entities.Workflow
 {

@@ -1,15 +1,10 @@
 using MongoDB.Bson.Serialization.Attributes;
 using Dalsalix.Zalvalor.Entities.PrimaryEntities.SmartCity.Veldedor;
-using Dalsalix.Zalvalor.Entities.PrimaryEntities.SmartCity.Veldedor.Audit;
-using Dalsalix.Zalvalor.Entities.PrimaryEntities.SmartCity.Veldedor.AuditPeriod;
-using Dalsalix.Zalvalor.Entities.PrimaryEntities.SmartCity.Veldedor.AuditReport;
-using Dalsalix.Zalvalor.Entities.PrimaryEntities.SmartCity.Veldedor.Document;
-using Dalsalix.Zalvalor.Entities.PrimaryEntities.SmartCity.Veldedor.Violation;
 using Dalsalix.Zalvalor.GraphQL.Entity;
 using System;
 using System.Collections.Generic;
 
-namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.SmartCity;
+namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.SmartCity.Veldedor;
 
 /// <summary>
 /// Status is held as a key and value pair. Both must be written together, since nothing here
@@ -42,7 +37,7 @@ public class ApplicationFile : EntityBase
 /// ItineraryMailSendingDate, AuditPlannedDate and AuditClosedDate can be null to mean unset.
 /// </summary>
 [BsonIgnoreExtraElements]
-public class Audit : EntityBase
+public partial class Audit : EntityBase
 {
     public string AuditName { get; set; }
     public string ClientName { get; set; }
@@ -75,7 +70,7 @@ public class Audit : EntityBase
     public string ProjectId { get; set; }
     public string SubStatus { get; set; }
     public VeldedorPerson Auditor { get; set; }
-    public List<AuditScheduleVisit> AuditScheduleVisit { get; set; }
+    public List<Entities.AuditScheduleVisit> AuditScheduleVisit { get; set; }
     public DateTime DocumentsDueDate { get; set; }
     public List<AuditDocument> AuditDocument { get; set; }
     public bool IsDocumentUploaded { get; set; }
@@ -205,7 +200,7 @@ public class PersonWorkHistory : EntityBase
 }
 
 [BsonIgnoreExtraElements]
-public class AuditPeriod : EntityBase
+public partial class AuditPeriod : EntityBase
 {
     public string AuditId { get; set; }
     public string PeriodId { get; set; }
