@@ -34,7 +34,8 @@ public class StoreAndReadBackTests
                 var back = BsonSerializer.Deserialize(document, type);
                 var stored = back.ToBsonDocument(type);
                 Assert.Equal(string.Join(",", document.Names), string.Join(",", stored.Names));
-                Assert.Equal(stored.ToJson(), BsonSerializer.Deserialize(stored, type).ToJson(type));
+                var storedAgain = BsonSerializer.Deserialize(stored, type).ToBsonDocument(type);
+                Assert.True(stored.Equals(storedAgain), $"{stored} read back as {storedAgain}");
                 foreach (var (property, options) in dated)
                     Assert.Equal(options.Kind, ((DateTime)property.GetValue(back)!).Kind);
                 count++;
