@@ -34,10 +34,10 @@ namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.PlatformDataService
         public string City { get; set; }
 
         /// <summary>
-        /// The Guid is written to and read from the database as an ObjectId, so changing this
-        /// representation breaks reading of stored records.
+        /// The Guid is written to and read from the database as a string (an ObjectId cannot hold a
+        /// Guid), so changing this representation breaks reading of stored records.
         /// </summary>
-        [BsonRepresentation(MongoDB.Bson.BsonType.ObjectId)]
+        [BsonRepresentation(MongoDB.Bson.BsonType.String)]
         public Guid MelreliaTenantId { get; set; }
         public string MelreliaTenantNr { get; set; }
         public bool Sync { get; set; }

@@ -13,7 +13,9 @@ namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.SAA
 	{
 		/// <summary>
 		/// A Guid here, unlike the string CountryCode in BenefitsPercentage, Customer and
-		/// IndustryBenefit.
+		/// IndustryBenefit. It is stored and loaded only where the application sets a Guid
+		/// representation (e.g. registers a GuidSerializer for GuidRepresentation.Standard); the
+		/// driver's default has none and throws.
 		/// </summary>
 		public Guid CountryCode { get; set; }  
 		public string CountryName { get; set; }

@@ -11,6 +11,10 @@ namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.SAA
 	[BsonIgnoreExtraElements]
 	public class EbrmUrl : EntityBase
     {
+        /// <summary>
+        /// Stored and loaded only where the application sets a Guid representation, as for
+        /// AxcoReport.CountryCode.
+        /// </summary>
         public Guid CountryCode { get; set; }
         public string CountryName { get; set; }
         public string Url { get; set; }

@@ -1,6 +1,5 @@
 using System.ComponentModel.DataAnnotations;
 using MongoDB.Bson.Serialization.Attributes;
-using Dalsalix.Zalvalor.Entities.PrimaryEntities.ObvariaSimulator.ImportExport;
 
 namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.ObvariaSimulator.Processes;
 
