@@ -8,16 +8,15 @@ namespace Dalsalix.Zalvalor.Entities.Tests;
 public class EnumAsTextTests
 {
     [Fact]
-    public void SignatoryPersonTypeIsStoredAsTextAndReadBack()
+    public void SignatoryPersonTypeIsStoredAsTheMembersNameAndReadBack()
     {
-        var personType = (FilipPersonType)0;
-        var document = new SnEsigDocument { Signatories = [new SnEsigSignatory { PersonType = personType, PageNumber = 2 }] }
+        var document = new SnEsigDocument { Signatories = [new SnEsigSignatory { PersonType = FilipPersonType.Advisor, PageNumber = 2 }] }
             .ToBsonDocument();
 
         var stored = document["Signatories"][0]["PersonType"];
         var back = BsonSerializer.Deserialize<SnEsigDocument>(document).Signatories![0];
 
-        Assert.Equal(new BsonString(personType.ToString()), stored);
-        Assert.Equal((personType, 2), (back.PersonType, back.PageNumber));
+        Assert.Equal(new BsonString("Advisor"), stored);
+        Assert.Equal((FilipPersonType.Advisor, 2), (back.PersonType, back.PageNumber));
     }
 }

@@ -5,21 +5,24 @@ namespace Dalsalix.Zalvalor.Entities.Tests;
 public class SimulationStatusTests
 {
     [Fact]
-    public void SettingTheStatusSetsItsNameAndBothAreStored()
+    public void SettingTheStatusSetsItsDisplayNameAndBothAreStored()
     {
-        var result = BsonSetup.RoundTrip(new PoolingIllustrationResult { SimulationStatus = (SimulationStatus)3 });
+        var result = BsonSetup.RoundTrip(new PoolingIllustrationResult { SimulationStatus = SimulationStatus.InProgress });
 
-        Assert.Equal((SimulationStatus)3, result.SimulationStatus);
-        Assert.Equal("3", result.SimulationStatusName);
+        Assert.Equal(SimulationStatus.InProgress, result.SimulationStatus);
+        Assert.Equal("In progress", result.SimulationStatusName);
     }
 
     [Fact]
-    public void ZeroWithNoMemberGivesAnEmptyName()
+    public void TheNameFallsBackToTheMemberNameThenTheNumberThenEmpty()
     {
-        var result = new PoolingIllustrationResult { SimulationStatus = (SimulationStatus)3 };
+        var result = new PoolingIllustrationResult { SimulationStatus = SimulationStatus.Completed };
+        Assert.Equal("Completed", result.SimulationStatusName);
+
+        result.SimulationStatus = (SimulationStatus)9;
+        Assert.Equal("9", result.SimulationStatusName);
 
         result.SimulationStatus = 0;
-
         Assert.Equal("", result.SimulationStatusName);
     }
 }
