@@ -1,0 +1,9 @@
+namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.FNB.Enums
+{
+    /// <summary>
+    /// Category of a restaurant discount (Discount.DiscountCategoryType).
+    /// </summary>
+    public enum DiscountCategoryTypeEnums
+    {
+    }
+}
