@@ -1,6 +1,5 @@
 using System;
 using MongoDB.Bson.Serialization.Attributes;
-using Dalsalix.Zalvalor.Entities.Proxies.Prototypes;
 
 namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.Giraffe
 {
