@@ -1,4 +1,5 @@
 using Dalsalix.Zalvalor.Entities.PrimaryEntities.GarneRa.Common.Models;
+using ValdetraRequiredSkillForJob = Dalsalix.Zalvalor.Entities.PrimaryEntities.GarneRa.Common.Models.RequiredSkillForJob;
 using Dalsalix.Zalvalor.GraphQL.Entity;
 
 namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.GarneRa.Profile;

@@ -1,0 +1,9 @@
+namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.GarneRa.Common.Models
+{
+    /// <summary>
+    /// One educational qualification of a candidate.
+    /// </summary>
+    public class ValdetraEducationalQualification
+    {
+    }
+}
