@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using Dalsalix.Zalvalor.Entities.PrimaryEntities.SB;
 
 namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.LORROVEX
 {
