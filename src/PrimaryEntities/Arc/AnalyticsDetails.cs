@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using Dalsalix.Zalvalor.Entities.PrimaryEntities.PELROMEX;
 using MongoDB.Bson.Serialization.Attributes;
 
 namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.Arc

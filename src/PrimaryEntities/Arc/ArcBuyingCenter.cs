@@ -2,7 +2,9 @@ using System.Collections.Generic;
 using MongoDB.Bson.Serialization.Attributes;
 using Dalsalix.Zalvalor.GraphQL.Entity;
 
-namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.Arc
+// The class lives in the namespace of the folder ArcBuyingCenter/: one assembly cannot hold a
+// class Arc.ArcBuyingCenter beside that namespace.
+namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.Arc.ArcBuyingCenter
 {
     /// <summary>
     /// Lets stored documents that carry fields absent here still deserialize instead of throwing.
