@@ -28,6 +28,7 @@ public class StoreAndReadBackTests
             try
             {
                 var entity = Activator.CreateInstance(type);
+                if (entity is PrimaryEntities.EmployeeSuite.EmployeeHrYearInfo info) info.LeaveLogs = [];
                 var dated = SetDatesWithOptions(type, entity);
                 var document = entity.ToBsonDocument(type);
                 CheckAttributesAgainst(type, document);

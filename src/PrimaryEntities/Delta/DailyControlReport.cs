@@ -1,6 +1,7 @@
 using Dalsalix.Zalvalor.GraphQL.Entity;
 using System;
 using System.Collections.Generic;
+using Dalsalix.Zalvalor.Entities.PrimaryEntities.EmployeeSuite;
 
 namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.Delta
 {

@@ -1,5 +1,6 @@
 using System;
 using Dalsalix.Zalvalor.GraphQL.Entity;
+using Dalsalix.Zalvalor.Entities.PrimaryEntities.EmployeeSuite;
 
 namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.Delta
 {

@@ -1,6 +1,8 @@
 using Dalsalix.Zalvalor.GraphQL.Entity;
 using System;
 using System.Collections.Generic;
+using Dalsalix.Zalvalor.Entities.PrimaryEntities.EmployeeSuite;
+using Dalsalix.Zalvalor.Entities.PrimaryEntities.EmployeeSuite.Payroll;
 
 
 

@@ -2,6 +2,7 @@ using MongoDB.Bson.Serialization.Attributes;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using Dalsalix.Zalvalor.Entities.PrimaryEntities.EmployeeSuite;
 
 namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.Delta
 {

@@ -1,4 +1,5 @@
 using System;
+using Dalsalix.Zalvalor.Entities.PrimaryEntities.Affairs;
 
 namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.EmployeeSuite
 {

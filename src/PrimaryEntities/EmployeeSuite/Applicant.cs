@@ -3,6 +3,7 @@ using Dalsalix.Zalvalor.Entities.PrimaryEntities.PlatformDataService;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
+using Dalsalix.Zalvalor.Entities.PrimaryEntities.Affairs;
 
 namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.EmployeeSuite
 {

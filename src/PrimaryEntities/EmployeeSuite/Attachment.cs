@@ -1,3 +1,5 @@
+using Dalsalix.Zalvalor.Entities.PrimaryEntities.Affairs;
+
 namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.EmployeeSuite
 {
     /// <summary>

@@ -3,6 +3,7 @@ using Dalsalix.Zalvalor.Entities.PrimaryEntities.EmployeeSuite.DynamicForm;
 using Dalsalix.Zalvalor.Entities.PrimaryEntities.PlatformDataService;
 using System;
 using System.Collections.Generic;
+using Dalsalix.Zalvalor.Entities.PrimaryEntities.Affairs;
 
 namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.EmployeeSuite
 {

@@ -1,5 +1,6 @@
 using Dalsalix.Zalvalor.GraphQL.Entity;
 using System;
+using Dalsalix.Zalvalor.Entities.PrimaryEntities.Affairs;
 
 namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.EmployeeSuite
 {

@@ -1,3 +1,5 @@
+using Dalsalix.Zalvalor.Entities.PrimaryEntities.EmployeeSuite;
+
 namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.IDM
 {
     public class Experience : GraphQL.Entity.EntityBase

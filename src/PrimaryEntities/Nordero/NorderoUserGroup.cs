@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using MongoDB.Bson.Serialization.Attributes;
 using Dalsalix.Zalvalor.GraphQL.Entity;
+using Dalsalix.Nordero.Entities;
 
 namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.Nordero
 {

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Dalsalix.Zalvalor.GraphQL.Entity;
+using Dalsalix.Zalvalor.Entities.PrimaryEntities.EmployeeSuite.Payroll;
 
 namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.Delta.Payroll
 {

@@ -1,0 +1,9 @@
+namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.Delta.Articlestamm
+{
+    /// <summary>
+    /// Title of an article in one language.
+    /// </summary>
+    public class ArticleMultilingualTitle
+    {
+    }
+}

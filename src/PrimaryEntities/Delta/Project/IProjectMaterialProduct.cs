@@ -1,0 +1,9 @@
+namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.Delta.Project
+{
+    /// <summary>
+    /// Marks a material or product of a project.
+    /// </summary>
+    public interface IProjectMaterialProduct
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.Lunge.Enums
+{
+    /// <summary>
+    /// Gender of a person.
+    /// </summary>
+    public enum EnumGender
+    {
+    }
+}

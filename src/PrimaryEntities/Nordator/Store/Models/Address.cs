@@ -1,0 +1,9 @@
+namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.Nordator.Store.Models
+{
+    /// <summary>
+    /// Address of a store.
+    /// </summary>
+    public class Address
+    {
+    }
+}
