@@ -1,7 +1,8 @@
 namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.Affairs
 {
     /// <summary>
-    /// Reference to the user who did something (commented, attached, registered); embedded, not stored on its own.
+    /// Reference to the user who did something (commented, attached, registered); embedded, not
+    /// stored on its own.
     /// </summary>
     public class UserInfo
     {
