@@ -1,7 +1,7 @@
 namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.Delta
 {
     /// <summary>
-    /// One employee riding a vehicle of a project; embedded in it.
+    /// Employee assigned to a vehicle of a project; embedded in it.
     /// </summary>
     public class ProjectVehicleEmployee
     {

@@ -1,7 +1,7 @@
 namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.Nordator.ApplicationForm
 {
     /// <summary>
-    /// One option chosen in a job application response.
+    /// One option of a job application response.
     /// </summary>
     public class ResponseOption
     {
