@@ -2,6 +2,7 @@ using Dalsalix.Zalvalor.GraphQL.Entity;
 using System;
 using System.Collections.Generic;
 using Dalsalix.Zalvalor.Entities.PrimaryEntities.EmployeeSuite;
+using StringKeyValuePair = Dalsalix.Zalvalor.Entities.PrimaryEntities.Delta.DeltaKeyValuePair;
 
 namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.Delta
 {

@@ -2,6 +2,9 @@ using System;
 using System.Collections.Generic;
 using Dalsalix.Zalvalor.GraphQL.Entity;
 using Dalsalix.Zalvalor.Entities.PrimaryEntities.EmployeeSuite;
+using DeltaCommonInfo = Dalsalix.Zalvalor.Entities.PrimaryEntities.EmployeeSuite.EmployeeSuiteCommonInfo;
+using DeltaEmployeeInfo = Dalsalix.Zalvalor.Entities.PrimaryEntities.EmployeeSuite.EmployeeSuiteEmployeeInfo;
+using DeltaOfferClientInfo = Dalsalix.Zalvalor.Entities.PrimaryEntities.EmployeeSuite.EmployeeSuiteOfferClientInfo;
 
 namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.Delta
 {

@@ -1,5 +1,6 @@
 using Dalsalix.Zalvalor.GraphQL.Entity;
 using System.Collections.Generic;
+using JALLERIOMethod = Dalsalix.Zalvalor.Entities.PrimaryEntities.JALLERIO.UnifiedSearch.CareProviderMethod;
 
 namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.JALLERIO.UnifiedSearch
 {

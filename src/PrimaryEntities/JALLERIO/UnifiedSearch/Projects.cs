@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using MongoDB.Bson.Serialization.Attributes;
+using Addresses = Dalsalix.Zalvalor.Entities.PrimaryEntities.JALLERIO.UnifiedSearch.CareProviderAddresses;
 
 namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.JALLERIO.UnifiedSearch;
 
