@@ -12,7 +12,7 @@ namespace Dalsalix.AppSuite.DataDefination.Core.PrimaryEntities
         /// </summary>
         public SPPlannedOngoingFee()
         {
-            this.Amount = (double)-1;
+            this.Amount = -1;
             this.PlannedYearFrom = -1;
             this.PlannedYearTo = -1;
         }

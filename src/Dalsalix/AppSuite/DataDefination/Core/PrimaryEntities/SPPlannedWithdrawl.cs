@@ -11,7 +11,7 @@ namespace Dalsalix.AppSuite.DataDefination.Core.PrimaryEntities
         /// </summary>
         public SPPlannedWithdrawl()
         {
-            this.Amount = (double)-1;
+            this.Amount = -1;
             this.PlannedYearFrom =  -1;
             this.PlannedYearTo = -1;
         }

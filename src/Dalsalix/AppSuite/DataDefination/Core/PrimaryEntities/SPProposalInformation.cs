@@ -14,18 +14,18 @@ namespace Dalsalix.AppSuite.DataDefination.Core.PrimaryEntities
         /// </summary>
         public SPProposalInformation()
         {
-            this.PremiumAmount = (double)-1;
-            this.DeathBenefitFixedAmount = (double)-1;
+            this.PremiumAmount = -1;
+            this.DeathBenefitFixedAmount = -1;
             this.PremiumStartDate = null;
             this.DateOfBirth = null;
             // SetupFeesInPercentage is a double, so the int -1 converts to -1.0.
             this.SetupFeesInPercentage = -1;
-            this.DeathBenefitPercentage = (double)-1;
-            this.RateOfReturnInPercentage = (double)-1;
-            this.SurrenderChargeInPercentage = (double)-1;
-            this.SurrenderChargeYearFrom = (int)-1;
-            this.SurrenderChargeYearTo = (int)-1;
-            this.SPFactor = (double)-1;
+            this.DeathBenefitPercentage = -1;
+            this.RateOfReturnInPercentage = -1;
+            this.SurrenderChargeInPercentage = -1;
+            this.SurrenderChargeYearFrom = -1;
+            this.SurrenderChargeYearTo = -1;
+            this.SPFactor = -1;
         }
         public string DisplayProposalId { get; set; }
         public string BrokerPersonId { get; set; }
