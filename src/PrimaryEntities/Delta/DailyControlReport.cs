@@ -2,7 +2,6 @@ using Dalsalix.Zalvalor.GraphQL.Entity;
 using System;
 using System.Collections.Generic;
 using Dalsalix.Zalvalor.Entities.PrimaryEntities.EmployeeSuite;
-using StringKeyValuePair = Dalsalix.Zalvalor.Entities.PrimaryEntities.Delta.DeltaKeyValuePair;
 
 namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.Delta
 {
@@ -28,8 +27,8 @@ namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.Delta
         public bool EquipmentCompleted { get; set; }
         public bool FriendlyAppearance { get; set; }
         public bool MissionReportClean { get; set; }
-        public List<StringKeyValuePair> QuestionAnswers { get; set; }
-        public List<StringKeyValuePair> Criterias { get; set; }
+        public List<DeltaKeyValuePair> QuestionAnswers { get; set; }
+        public List<DeltaKeyValuePair> Criterias { get; set; }
 
         /// <summary>
         /// The constructor starts the four list properties empty rather than null, so a new report
@@ -40,8 +39,8 @@ namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.Delta
         {
             ControlledEmployeeIds = new List<string>();
             Equipments = new List<string>();
-            QuestionAnswers = new List<StringKeyValuePair>();
-            Criterias = new List<StringKeyValuePair>();
+            QuestionAnswers = new List<DeltaKeyValuePair>();
+            Criterias = new List<DeltaKeyValuePair>();
         }
     }
 }

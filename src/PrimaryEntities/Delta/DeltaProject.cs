@@ -2,9 +2,6 @@ using System;
 using System.Collections.Generic;
 using Dalsalix.Zalvalor.GraphQL.Entity;
 using Dalsalix.Zalvalor.Entities.PrimaryEntities.EmployeeSuite;
-using DeltaCommonInfo = Dalsalix.Zalvalor.Entities.PrimaryEntities.EmployeeSuite.EmployeeSuiteCommonInfo;
-using DeltaEmployeeInfo = Dalsalix.Zalvalor.Entities.PrimaryEntities.EmployeeSuite.EmployeeSuiteEmployeeInfo;
-using DeltaOfferClientInfo = Dalsalix.Zalvalor.Entities.PrimaryEntities.EmployeeSuite.EmployeeSuiteOfferClientInfo;
 
 namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.Delta
 {
@@ -14,10 +11,10 @@ namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.Delta
     /// </summary>
     public class DeltaProject : EntityBase
     {
-        public DeltaOfferClientInfo Client { get; set; }
+        public EmployeeSuiteOfferClientInfo Client { get; set; }
         public AddressInfo BillingAddress { get; set; }
         public AddressInfo OptionalAddress { get; set; }
-        public DeltaCommonInfo PlanningGroup { get; set; }
+        public EmployeeSuiteCommonInfo PlanningGroup { get; set; }
         public string Title { get; set; }
         public AddressInfo Venue { get; set; }
         public string Canton { get; set; }
@@ -38,12 +35,12 @@ namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.Delta
         public DateTime StartDate { get; set; }
         public DateTime EndDate { get; set; }
         public int TimeZoneInMinute { get; set; }
-        public DeltaEmployeeInfo Planner { get; set; }
+        public EmployeeSuiteEmployeeInfo Planner { get; set; }
         public bool IsProjectCritical { get; set; }
         public IList<ProjectAssignee> Assignees { get; set; }
         public IList<ProjectPlanningInfo> PlanningInfos { get; set; }
-        public DeltaEmployeeInfo ProjectCreatedBy { get; set; }
-        public DeltaEmployeeInfo ProjectManager { get; set; }
+        public EmployeeSuiteEmployeeInfo ProjectCreatedBy { get; set; }
+        public EmployeeSuiteEmployeeInfo ProjectManager { get; set; }
         public string ParentProjectId { get; set; }
         public string SeriesId { get; set; }
         public DateTime SeriesCreationDate { get; set; }
@@ -67,9 +64,9 @@ namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.Delta
             MainEmploymentLocation= new AddressInfo();
             Venue= new AddressInfo();
             OfferArticle= new OfferArticle();
-            Planner= new DeltaEmployeeInfo();
-            PlanningGroup= new DeltaCommonInfo();
-            Client= new DeltaOfferClientInfo();
+            Planner= new EmployeeSuiteEmployeeInfo();
+            PlanningGroup= new EmployeeSuiteCommonInfo();
+            Client= new EmployeeSuiteOfferClientInfo();
             // Empty lists let callers add items or loop over them without a null check.
             Assignees = new List<ProjectAssignee>();
             MetarialInfos = new List<ProjectMaterialInfo>();

@@ -1,5 +1,4 @@
 using Dalsalix.Zalvalor.Entities.PrimaryEntities.GarneRa.Common.Models;
-using ValdetraRequiredSkillForJob = Dalsalix.Zalvalor.Entities.PrimaryEntities.GarneRa.Common.Models.RequiredSkillForJob;
 using Dalsalix.Zalvalor.GraphQL.Entity;
 
 namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.GarneRa.Profile;
@@ -41,7 +40,7 @@ public class ValdetraCandidateProfile : EntityBase
 
     #region preferences
 
-    public List<ValdetraRequiredSkillForJob> Skills { get; set; }
+    public List<RequiredSkillForJob> Skills { get; set; }
     public string WorkExperienceInYears { get; set; }
     public string[] JobLocationType { get; set; }
     public string[] PreferredJobTypes { get; set; }
@@ -76,7 +75,7 @@ public class ValdetraCandidateProfile : EntityBase
     /// </summary>
     public ValdetraCandidateProfile()
     {
-        Skills = new List<ValdetraRequiredSkillForJob>();
+        Skills = new List<RequiredSkillForJob>();
         PreferredWorkLocations = new List<ValdetraRegion>();
     }
 }

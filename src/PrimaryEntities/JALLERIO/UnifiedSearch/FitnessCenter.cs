@@ -1,6 +1,5 @@
 using Dalsalix.Zalvalor.GraphQL.Entity;
 using System.Collections.Generic;
-using JALLERIOMethod = Dalsalix.Zalvalor.Entities.PrimaryEntities.JALLERIO.UnifiedSearch.CareProviderMethod;
 
 namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.JALLERIO.UnifiedSearch
 {
@@ -18,8 +17,8 @@ namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.JALLERIO.UnifiedSearch
             DanceStyleList = new List<string>();
             Addresses = new List<CareProviderAddresses>();
             Communications = new List<Communication>();
-            TherapyMethods = new List<JALLERIOMethod>();
-            Methods = new List<JALLERIOMethod>();
+            TherapyMethods = new List<CareProviderMethod>();
+            Methods = new List<CareProviderMethod>();
             AddressTypes = new List<string>();
             Email = new List<string>();
             PhoneNumber = new List<string>();
@@ -57,14 +56,14 @@ namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.JALLERIO.UnifiedSearch
         /// TherapyMethods and Methods share the element type but are separate lists; filling one
         /// leaves the other empty.
         /// </summary>
-        public List<JALLERIOMethod> TherapyMethods { get; set; }
+        public List<CareProviderMethod> TherapyMethods { get; set; }
         public bool Accessibility { get; set; }
         public bool HomeVisit { get; set; }
         public bool BookAppointment { get; set; }
         public List<string> Amenities { get; set; }
         public string OpeningHours { get; set; }
         public bool IsOpen { get; set; }
-        public List<JALLERIOMethod> Methods { get; set; }
+        public List<CareProviderMethod> Methods { get; set; }
         public bool RecordingStop { get; set; }
         public List<string> Models { get; set; }
         /// <summary>

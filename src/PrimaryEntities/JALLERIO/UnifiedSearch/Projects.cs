@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using MongoDB.Bson.Serialization.Attributes;
-using Addresses = Dalsalix.Zalvalor.Entities.PrimaryEntities.JALLERIO.UnifiedSearch.CareProviderAddresses;
 
 namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.JALLERIO.UnifiedSearch;
 
@@ -22,7 +21,7 @@ public class CareProviderAddress : GraphQL.Entity.EntityBase
         Extras = new List<string>();
         Amenities = new List<string>();
         DancingStyle = new List<string>();
-        Addresses = new List<Addresses>();
+        Addresses = new List<CareProviderAddresses>();
         Communications = new List<Communication>();
 
         TherapyMethods = new List<string>();
@@ -53,7 +52,7 @@ public class CareProviderAddress : GraphQL.Entity.EntityBase
     public string GLN { get; set; }
     public string ZSR { get; set; }
     public string Name { get; set; }
-    public List<Addresses> Addresses { get; set; }
+    public List<CareProviderAddresses> Addresses { get; set; }
     public List<Communication> Communications { get; set; }
     public List<string> Languages { get; set; }
     public List<string> Extras { get; set; }
