@@ -58,13 +58,13 @@ public class SiteRecordChecksTests
     [Fact]
     public void AMissingRequiredFieldAndABadEmailAreReported()
     {
-        var manager = Check(new SiteManager { ManagerName = "Ann", Email = "not-an-address" });
-        var member = Check(new TeamMember { Email = "bo@" });
+        var managerErrors = Check(new SiteManager { ManagerName = "Ann", Email = "not-an-address" });
+        var memberErrors = Check(new TeamMember { Email = "bo@" });
 
-        Assert.Equal(new[] { "ManagerId", "Email" }, manager.Select(r => r.MemberNames.Single()));
-        Assert.Equal("Invalid email format", manager[1].ErrorMessage);
-        Assert.Equal(new[] { "Name", "Email" }, member.Select(r => r.MemberNames.Single()));
-        Assert.Equal("Invalid email format", member[1].ErrorMessage);
+        Assert.Equal(new[] { "ManagerId", "Email" }, managerErrors.Select(r => r.MemberNames.Single()));
+        Assert.Equal("Invalid email format", managerErrors[1].ErrorMessage);
+        Assert.Equal(new[] { "Name", "Email" }, memberErrors.Select(r => r.MemberNames.Single()));
+        Assert.Equal("Invalid email format", memberErrors[1].ErrorMessage);
     }
 
     [Fact]

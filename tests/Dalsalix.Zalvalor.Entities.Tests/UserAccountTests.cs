@@ -60,9 +60,9 @@ public class UserAccountTests
 
         Assert.Equal("ann@example.org", User.CreateEmail("ann@example.org").Email);
 
-        var password = User.CreatePassword("pw", "ann", "t1", "u1");
-        Assert.Equal(("pw", "ann", "t1", "u1"), (password.Password, password.UserName, password.TenantId, password.ItemId));
-        Assert.False(password.Active);
+        var passwordCommand = User.CreatePassword("pw", "ann", "t1", "u1");
+        Assert.Equal(("pw", "ann", "t1", "u1"), (passwordCommand.Password, passwordCommand.UserName, passwordCommand.TenantId, passwordCommand.ItemId));
+        Assert.False(passwordCommand.Active);
     }
 
     [Fact]
@@ -101,9 +101,9 @@ public class UserAccountTests
         var byCode = RoleFeatureMap.Create("r1", 7, "f1", "t1");
         Assert.Equal(("f1", "r1", 7, "t1"), (byCode.ItemId, byCode.RoleID, byCode.FeatureCode, byCode.TenantId));
         Assert.Null(byCode.RoleFeatureMapCaseIgnored);
-        var byName2 = BsonSetup.RoundTrip(RoleFeatureMap.Create("Admin", ["read", "write"]));
-        Assert.Equal(("Admin", "admin"), (byName2.RoleName, byName2.RoleFeatureMapCaseIgnored));
-        Assert.Equal(["read", "write"], byName2.FeatureIds);
+        var featureMapByName = BsonSetup.RoundTrip(RoleFeatureMap.Create("Admin", ["read", "write"]));
+        Assert.Equal(("Admin", "admin"), (featureMapByName.RoleName, featureMapByName.RoleFeatureMapCaseIgnored));
+        Assert.Equal(["read", "write"], featureMapByName.FeatureIds);
         Assert.Throws<NullReferenceException>(() => RoleFeatureMap.Create(null, []));
     }
 
