@@ -58,7 +58,7 @@ namespace Dalsalix.Zalvalor.Entities.PrimaryEntities.EmployeeSuite
             get{ return isOffline; }
             // The assigned value is not used: the stored flag is true only when Category equals
             // "Training" at the moment of assignment.
-            set { isOffline = Category == "Training" ? true : false; }
+            set { isOffline = Category == "Training"; }
         }
 
         private string location;
